@@ -15,6 +15,12 @@ namespace Spine.Unity.Examples {
 		public event System.Action StartAimEvent;
 		public event System.Action StopAimEvent;
 
+		public SpineboyBeginnerModel () {
+		}
+
+		public SpineboyBeginnerModel (IntPtr pointer) : base(pointer) {
+		}
+
 		public void TryJump () {
 			if(state == SpineBeginnerBodyState.Idle) {
 				StartCoroutine(JumpRoutine());
@@ -66,5 +72,11 @@ namespace Spine.Unity.Examples {
 				yield return null;
 			state = SpineBeginnerBodyState.Idle;
 		}
+	}
+
+	public enum SpineBeginnerBodyState {
+		Idle,
+		Walk,
+		Jump
 	}
 }

@@ -31,5 +31,14 @@ namespace Spine.Unity.Examples
 				yield return new WaitForSecondsRealtime(1f);
 			}
 		}
+
+		public const float RunTimeScale = 1.5f;
+		public const float Speed = 1f;
+
+		void SetXPosition (float x)
+		{
+			var t = skeletonGraphic.transform;
+			t.localPosition = new Vector3(x, t.localPosition.y, t.localPosition.z);
+		}
 	}
 }

@@ -266,4 +266,26 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 		: base(pointer)
 	{
 	}
+
+	public bool fadeoutLocally;
+
+	public SkeletonGraphic skeletonGraphic;
+
+	public float CurrentFadeoutAlpha => fadeoutSeconds > 0 ? fadeoutSecondsRemaining / fadeoutSeconds : 0;
+
+	/// <summary>Starts the fade-out as if passedSeconds of it had gone by.</summary>
+	public void StartFadeout(float passedSeconds)
+	{
+		fadeoutSecondsRemaining = Mathf.Max(0, fadeoutSeconds - passedSeconds);
+	}
+
+	/// <summary>Moves a running fade-out on by passedSeconds; the fade-out that ends here invokes OnFadeoutComplete.</summary>
+	public void StepBackFadeoutAlpha(float passedSeconds)
+	{
+		if (fadeoutSecondsRemaining <= 0)
+			return;
+		fadeoutSecondsRemaining = Mathf.Max(0, fadeoutSecondsRemaining - passedSeconds);
+		if (fadeoutSecondsRemaining <= 0)
+			OnFadeoutComplete?.Invoke(this);
+	}
 }
