@@ -2,6 +2,7 @@
 // frame by frame and prints what the example scripts change.
 using System;
 using System.Linq;
+using Il2CppInterop.Runtime;
 using Spine;
 using Spine.Unity;
 using Spine.Unity.Examples;
@@ -12,6 +13,7 @@ static class Program
 	static void Main()
 	{
 		SpineBeginnerTwoScene();
+		ProxiesAsAMod();
 	}
 
 	static SkeletonDataAsset Data(params (string name, float duration)[] animations)
@@ -40,5 +42,21 @@ static class Program
 			Run(1f);
 			Console.WriteLine($"SpineBeginnerTwo at {Time.time:0.0} s: playing {beginner.skeletonAnimation.AnimationName ?? "nothing"}");
 		}
+	}
+
+	/// <summary>Drives the IL2CPP proxies as a mod would; the host stand-in records what reaches the game.</summary>
+	static void ProxiesAsAMod()
+	{
+		Engine.Reset();
+		var model = new GameObject("spineboy").AddComponent<SpineboyBeginnerModel>();
+		var input = new SpineboyBeginnerInput { horizontalAxis = "Horizontal", model = model };
+		var spawner = new SpawnFromSkeletonDataExample { count = 3, startingAnimation = "walk" };
+		var skeletonAnimation = new SkeletonAnimation();
+		var walk = new Animation("walk", 1f);
+		Il2CppHost.Received = call => Console.WriteLine($"IL2CPP host: DoExtraStuff reached the game with the skeleton animation {(call.Argument(0) == skeletonAnimation.Pointer ? "and" : "but not")} the animation {(call.Argument(1) == walk.Pointer ? "passed" : "lost")}");
+		spawner.DoExtraStuff(skeletonAnimation, walk);
+		Il2CppHost.Received = null;
+		Console.WriteLine($"IL2CPP host: {Il2CppHost.Calls.Count} calls received; spawner reads back count {spawner.count}, '{spawner.startingAnimation}'; "
+			+ $"input reads back '{input.horizontalAxis}' and {(input.model.Pointer == model.Pointer ? "the same" : "another")} model");
 	}
 }
