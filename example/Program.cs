@@ -1,6 +1,7 @@
 // The host's part: builds scenes in code with the values a Unity scene would hold, runs the engine stand-in
 // frame by frame and prints what the example scripts change.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Il2CppInterop.Runtime;
 using Spine;
@@ -12,7 +13,7 @@ static class Program
 {
 	static void Main()
 	{
-		SpineBeginnerTwoScene();
+		AnimationScene();
 		ProxiesAsAMod();
 	}
 
@@ -30,18 +31,63 @@ static class Program
 			Engine.Step(1 / 30f);
 	}
 
-	static void SpineBeginnerTwoScene()
+	static AnimationReferenceAsset Ref(SkeletonDataAsset data, string name)
+	{
+		return new AnimationReferenceAsset { skeletonDataAsset = data, animationName = name };
+	}
+
+	static string Playing(AnimationState state)
+	{
+		return (state.GetCurrent(0)?.Animation.Name ?? "nothing") + (state.GetCurrent(1) == null ? "" : " + " + state.GetCurrent(1).Animation.Name);
+	}
+
+	/// <summary>The animation scripts, each on its own object, as a scene would hold them.</summary>
+	static void AnimationScene()
 	{
 		Engine.Reset();
+		var data = Data(("walk", 2f), ("gungrab", 1.5f), ("gunkeep", 1f), ("run", 0.67f), ("freeze", 1f), ("idle", 1f), ("pole", 1f));
+		var raptorObject = new GameObject("raptor");
+		var raptorAnimation = raptorObject.AddComponent<SkeletonAnimation>();
+		raptorAnimation.skeletonDataAsset = data;
+		var raptor = raptorObject.AddComponent<Raptor>();
+		(raptor.skeletonAnimation, raptor.walk, raptor.gungrab, raptor.gunkeep) = (raptorAnimation, Ref(data, "walk"), Ref(data, "gungrab"), Ref(data, "gunkeep"));
+
 		var spineboy = new GameObject("spineboy");
-		spineboy.AddComponent<SkeletonAnimation>().skeletonDataAsset = Data(("run", 0.67f), ("walk", 1f));
-		var beginner = spineboy.AddComponent<SpineBeginnerTwo>();
-		beginner.runWalkDuration = 1.5f;
+		spineboy.AddComponent<SkeletonAnimation>().skeletonDataAsset = data;
+		spineboy.AddComponent<SpineBeginnerTwo>().runWalkDuration = 1.5f;
+
+		var freeze = new GameObject("frozen spineboy").AddComponent<SpineboyFreeze>();
+		freeze.skeletonAnimation = freeze.GetComponent<SkeletonAnimation>();
+		freeze.skeletonAnimation.skeletonDataAsset = data;
+		(freeze.freeze, freeze.idle, freeze.particles) = (Ref(data, "freeze"), Ref(data, "idle"), freeze.gameObject.AddComponent<ParticleSystem>());
+
+		var poleObject = new GameObject("pole spineboy");
+		var poleAnimation = poleObject.AddComponent<SkeletonAnimation>();
+		poleAnimation.skeletonDataAsset = data;
+		var pole = poleObject.AddComponent<SpineboyPole>();
+		(pole.skeletonAnimation, pole.run, pole.pole, pole.startX, pole.endX) = (poleAnimation, Ref(data, "run"), Ref(data, "pole"), -4f, 4f);
+
+		var canvas = new GameObject("pole spineboy graphic");
+		var graphic = canvas.AddComponent<SkeletonGraphic>();
+		graphic.skeletonDataAsset = data;
+		var poleGraphic = canvas.AddComponent<SpineboyPoleGraphic>();
+		(poleGraphic.skeletonGraphic, poleGraphic.run, poleGraphic.pole, poleGraphic.startX, poleGraphic.endX) = (graphic, Ref(data, "run"), Ref(data, "pole"), 0f, 1f);
+
+		var transitions = new GameObject("transitions").AddComponent<TransitionDictionaryExample>();
+		transitions.transitions = new List<TransitionDictionaryExample.SerializedEntry> {
+			new TransitionDictionaryExample.SerializedEntry { from = Ref(data, "idle"), to = Ref(data, "run"), transition = Ref(data, "walk") }
+		};
+
 		for (int second = 1; second <= 3; second++)
 		{
 			Run(1f);
-			Console.WriteLine($"SpineBeginnerTwo at {Time.time:0.0} s: playing {beginner.skeletonAnimation.AnimationName ?? "nothing"}");
+			Console.WriteLine($"{Time.time:0.0} s: raptor plays {Playing(raptorAnimation.AnimationState)}, crosshairs x {raptorAnimation.Skeleton.FindBone("crosshairs").X:0}; "
+				+ $"spineboy plays {spineboy.GetComponent<SkeletonAnimation>().AnimationName ?? "nothing"}; frozen spineboy plays {Playing(freeze.skeletonAnimation.state)} "
+				+ $"at time scale {freeze.skeletonAnimation.state.TimeScale}, particles {(freeze.particles.isPlaying ? "on" : "off")}; "
+				+ $"pole spineboy x {poleObject.transform.localPosition.x:0.00}, graphic x {canvas.transform.localPosition.x:0.00}");
 		}
+		Animation idle = data.GetSkeletonData(true).FindAnimation("idle"), run = data.GetSkeletonData(true).FindAnimation("run");
+		Console.WriteLine($"Transitions: idle -> run by {transitions.GetTransition(idle, run)?.Name ?? "none"}, run -> idle by {transitions.GetTransition(run, idle)?.Name ?? "none"}");
 	}
 
 	/// <summary>Drives the IL2CPP proxies as a mod would; the host stand-in records what reaches the game.</summary>

@@ -10,6 +10,7 @@ namespace Spine.Unity.Examples {
 		#region Assign Walk Loop
 		void Start () {
 			skeletonAnimation.AnimationState.SetAnimation(0, walk, true);
+			StartCoroutine(GunGrabRoutine());
 		}
 		#endregion
 
