@@ -14,6 +14,7 @@ static class Program
 	static void Main()
 	{
 		AnimationScene();
+		ControlScene();
 		ProxiesAsAMod();
 	}
 
@@ -88,6 +89,37 @@ static class Program
 		}
 		Animation idle = data.GetSkeletonData(true).FindAnimation("idle"), run = data.GetSkeletonData(true).FindAnimation("run");
 		Console.WriteLine($"Transitions: idle -> run by {transitions.GetTransition(idle, run)?.Name ?? "none"}, run -> idle by {transitions.GetTransition(run, idle)?.Name ?? "none"}");
+	}
+
+	/// <summary>The input and control scripts, fed as a player would: moves, keys held and the mouse.</summary>
+	static void ControlScene()
+	{
+		Engine.Reset();
+		var model = new GameObject("spineboy model").AddComponent<SpineboyBeginnerModel>();
+		model.ShootEvent += () => Console.WriteLine($"{Time.time:0.0} s: spineboy model shoots");
+		var target = new GameObject("spineboy target");
+		var targetAnimation = target.AddComponent<SkeletonAnimation>();
+		targetAnimation.skeletonDataAsset = Data();
+		var controller = target.AddComponent<SpineboyTargetController>();
+		(controller.skeletonAnimation, controller.boneName, controller.cam) = (targetAnimation, "crosshairs", new GameObject("camera").AddComponent<Camera>());
+		var mecanim = new GameObject("mecanim spineboy").AddComponent<DummyMecanimControllerExample>();
+		var animator = mecanim.GetComponent<Animator>();
+		animator.SetBool("grounded", true);
+
+		Run(0.5f);
+		model.TryMove(-1f);
+		Input.mousePosition = new Vector3(1068, 756, 10);
+		Input.KeysHeld.Add(KeyCode.W);
+		Input.KeysHeld.Add(KeyCode.Space);
+		Run(0.1f);
+		Console.WriteLine($"{Time.time:0.0} s: spineboy model {model.state}, facing {(model.facingLeft ? "left" : "right")}; crosshairs at ({controller.skeletonAnimation.Skeleton.FindBone("crosshairs").X:0.0}, "
+			+ $"{controller.skeletonAnimation.Skeleton.FindBone("crosshairs").Y:0.0}); mecanim speed ({animator.GetFloat("horizontalSpeed")}, {animator.GetFloat("verticalSpeed")}), grounded {animator.GetBool("grounded")}");
+		model.TryMove(0f);
+		model.TryJump();
+		Input.KeysHeld.Clear();
+		Run(2.5f);
+		model.TryShoot();
+		Console.WriteLine($"{Time.time:0.0} s: spineboy model {model.state}; mecanim speed ({animator.GetFloat("horizontalSpeed")}, {animator.GetFloat("verticalSpeed")}), grounded {animator.GetBool("grounded")}");
 	}
 
 	/// <summary>Drives the IL2CPP proxies as a mod would; the host stand-in records what reaches the game.</summary>

@@ -50,6 +50,9 @@ namespace Spine.Unity.Examples {
 		public void TryMove (float horizontal) {
 			currentSpeed = horizontal * 100;
 
+			if(state == SpineBeginnerBodyState.Walk && currentSpeed == 0)
+				state = SpineBeginnerBodyState.Idle;
+
 			if(state == SpineBeginnerBodyState.Idle) {
 				if(currentSpeed == 0)
 					return;
