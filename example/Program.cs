@@ -15,6 +15,7 @@ static class Program
 	{
 		AnimationScene();
 		ControlScene();
+		RenderingScene();
 		ProxiesAsAMod();
 	}
 
@@ -122,10 +123,48 @@ static class Program
 		Console.WriteLine($"{Time.time:0.0} s: spineboy model {model.state}; mecanim speed ({animator.GetFloat("horizontalSpeed")}, {animator.GetFloat("verticalSpeed")}), grounded {animator.GetBool("grounded")}");
 	}
 
+	static MaterialPropertyBlock Block(MeshRenderer renderer)
+	{
+		var block = new MaterialPropertyBlock();
+		renderer.GetPropertyBlock(block);
+		return block;
+	}
+
+	/// <summary>The rendering and fade scripts: a hurt flash, a ghost, and a render texture fade-out.</summary>
+	static void RenderingScene()
+	{
+		Engine.Reset();
+		var flash = new GameObject("hurt spineboy").AddComponent<HurtFlashEffect>();
+		var flashRenderer = flash.gameObject.AddComponent<MeshRenderer>();
+		var ghost = new GameObject("ghost").AddComponent<SkeletonGhostRenderer>();
+		var fadeout = new GameObject("render texture fadeout").AddComponent<SkeletonRenderTextureFadeout>();
+		var canvasFadeout = new GameObject("canvas fadeout").AddComponent<SkeletonRenderTextureFadeout>();
+		foreach (SkeletonRenderTextureFadeout component in new[] { fadeout, canvasFadeout })
+			component.fadeoutSecondsRemaining = component.fadeoutSeconds = 1.5f; // fully shown: none of its fade-out has gone by
+		fadeout.fadeoutLocally = true;
+		fadeout.skeletonGraphic = fadeout.gameObject.AddComponent<SkeletonGraphic>();
+		var example = new GameObject("fadeout example").AddComponent<RenderTextureFadeoutExample>();
+		(example.renderTextureFadeout, example.renderTextureFadeoutCanvas) = (fadeout, canvasFadeout);
+		example.normalSkeletonRenderer = new GameObject("normal").AddComponent<SkeletonRenderer>();
+
+		Run(0.1f);
+		flash.Flash();
+		ghost.Initialize(new Mesh(), new[] { new Material() }, new Color32(138, 201, 255, 128), false, 2f);
+		foreach (float seconds in new[] { 0.1f, 0.2f, 0.5f, 0.5f, 1f, 1f, 1f, 1f })
+		{
+			Run(seconds);
+			Console.WriteLine($"{Time.time:0.0} s: flash phase {Block(flashRenderer).GetFloat(Shader.PropertyToID("_FillPhase"))}; "
+				+ $"ghost alpha {Block(ghost.meshRenderer).GetColor(Shader.PropertyToID("_Color")).a:0.00}, {(ghost.enabled ? "shown" : "cleaned up")}; "
+				+ $"normal renderer {(example.normalSkeletonRenderer.gameObject.activeSelf ? "shown" : "hidden")}, canvas alpha {fadeout.skeletonGraphic.canvasRenderer.GetAlpha():0.00}, "
+				+ $"fadeout alpha {fadeout.CurrentFadeoutAlpha:0.00}, {(fadeout.gameObject.activeSelf ? "shown" : "hidden")}");
+		}
+	}
+
 	/// <summary>Drives the IL2CPP proxies as a mod would; the host stand-in records what reaches the game.</summary>
 	static void ProxiesAsAMod()
 	{
 		Engine.Reset();
+		Il2CppHost.Calls.Clear();
 		var model = new GameObject("spineboy").AddComponent<SpineboyBeginnerModel>();
 		var input = new SpineboyBeginnerInput { horizontalAxis = "Horizontal", model = model };
 		var spawner = new SpawnFromSkeletonDataExample { count = 3, startingAnimation = "walk" };

@@ -13,6 +13,7 @@ namespace Spine.Unity.Examples {
 
 		IEnumerator Start () {
 			yield return new WaitForSeconds(1.0f);
+			StartFadeoutBad();
 			StartFadeoutGood(renderTextureFadeout);
 			StartFadeoutGood(renderTextureFadeoutCanvas);
 			normalSkeletonRenderer.gameObject.SetActive(false);
@@ -63,6 +64,7 @@ namespace Spine.Unity.Examples {
 		void StartFadeoutGood (SkeletonRenderTextureFadeout fadeoutComponent) {
 			fadeoutSecondsRemaining = fadeoutSeconds;
 
+			fadeoutComponent.OnFadeoutComplete += (System.Action<SkeletonRenderTextureFadeout>)DisableGameObject;
 			fadeoutComponent.StartFadeout(0);
 		}
 
