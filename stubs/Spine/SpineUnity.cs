@@ -80,7 +80,7 @@ namespace Spine.Unity
 			}
 		}
 
-		public virtual void Initialize()
+		protected virtual void Initialize()
 		{
 			if (skeleton == null && skeletonDataAsset != null)
 				skeleton = new Skeleton(skeletonDataAsset.GetSkeletonData(false));
@@ -117,7 +117,7 @@ namespace Spine.Unity
 			set => AnimationState.SetAnimation(0, skeleton.Data.FindAnimation(value), loop);
 		}
 
-		public override void Initialize()
+		protected override void Initialize()
 		{
 			base.Initialize();
 			if (state == null && skeleton != null)
@@ -147,7 +147,8 @@ namespace Spine.Unity
 		{
 		}
 
-		public Skeleton Skeleton
+		/// <summary>Its skeleton and state are built from skeletonDataAsset on first use.</summary>
+		public AnimationState AnimationState
 		{
 			get
 			{
@@ -156,11 +157,9 @@ namespace Spine.Unity
 					skeleton = new Skeleton(skeletonDataAsset.GetSkeletonData(false));
 					state = new AnimationState();
 				}
-				return skeleton;
+				return state;
 			}
 		}
-
-		public AnimationState AnimationState => Skeleton == null ? null : state;
 
 		public CanvasRenderer canvasRenderer => GetComponent<CanvasRenderer>();
 
