@@ -2,7 +2,6 @@
 // them Unity's messages (see Engine.cs for the frame step). Nothing is rendered and no physics runs.
 using System;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
