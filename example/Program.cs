@@ -175,5 +175,21 @@ static class Program
 		Il2CppHost.Received = null;
 		Console.WriteLine($"IL2CPP host: {Il2CppHost.Calls.Count} calls received; spawner reads back count {spawner.count}, '{spawner.startingAnimation}'; "
 			+ $"input reads back '{input.horizontalAxis}' and {(input.model.Pointer == model.Pointer ? "the same" : "another")} model");
+
+		// The mod steps one of the game's coroutines; the host part plays the game's Start: its enumerator moves twice, then ends.
+		var graphicSpawner = new SpawnSkeletonGraphicExample();
+		IntPtr stateMachineClass = Il2CppClassPointerStore<SpawnSkeletonGraphicExample._Start_d__4>.NativeClassPtr;
+		IntPtr routine = IL2CPP.il2cpp_object_new(stateMachineClass), moveNext = IL2CPP.GetIl2CppMethodByToken(stateMachineClass, 100663832);
+		var yielded = new Il2CppSystem.Object();
+		int moves = 0;
+		Il2CppHost.Received = call => call.Result = call.Instance == graphicSpawner.Pointer ? routine : call.Method == moveNext ? Il2CppHost.Box(++moves <= 2) : yielded.Pointer;
+		var start = graphicSpawner.Start().Cast<SpawnSkeletonGraphicExample._Start_d__4>();
+		int steps = 0;
+		while (start.MoveNext())
+			steps++;
+		Il2CppSystem.Object current = start.System_Collections_IEnumerator_Current;
+		Il2CppHost.Received = null;
+		Console.WriteLine($"IL2CPP host: Start gave {(start.Pointer == routine ? "the game's" : "another")} enumerator; it moved {steps} times, then ended; "
+			+ $"Current is {(current?.Pointer == yielded.Pointer ? "the object the game yielded" : "not what the game yielded")}");
 	}
 }

@@ -45,6 +45,28 @@ namespace Spine.Unity.Examples.Tests
 			Assert.Equal(new[] { skeletonAnimation.Pointer, walk.Pointer }, arguments);
 		}
 
+		[Fact]
+		public void AModStepsAGameCoroutineWithTheAnswersTheGameGives()
+		{
+			var spawner = new SpawnFromSkeletonDataExample();
+			IntPtr routine = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpawnFromSkeletonDataExample._Start_d__3>.NativeClassPtr);
+			var yielded = new Il2CppSystem.Object();
+			var answers = new Dictionary<IntPtr, Queue<IntPtr>> {
+				[Method<SpawnFromSkeletonDataExample>(100663819)] = new Queue<IntPtr>(new[] { routine }),
+				[Method<SpawnFromSkeletonDataExample._Start_d__3>(100663824)] = new Queue<IntPtr>(new[] { Il2CppHost.Box(true), Il2CppHost.Box(false) }),
+				[Method<SpawnFromSkeletonDataExample._Start_d__3>(100663827)] = new Queue<IntPtr>(new[] { yielded.Pointer }) };
+			Il2CppHost.Received = call => call.Result = answers[call.Method].Dequeue();
+
+			var start = spawner.Start().Cast<SpawnFromSkeletonDataExample._Start_d__3>();
+			var moves = (start.MoveNext(), start.MoveNext());
+			Il2CppSystem.Object current = start.System_Collections_IEnumerator_Current;
+			Il2CppHost.Received = null;
+
+			Assert.Equal(routine, start.Pointer);
+			Assert.Equal((true, false), moves);
+			Assert.Equal(yielded.Pointer, current.Pointer);
+		}
+
 		[Theory]
 		[InlineData(typeof(JitterEffectExample), 100663674)]
 		[InlineData(typeof(TwoByTwoTransformEffectExample), 100663678)]
@@ -148,6 +170,7 @@ namespace Spine.Unity.Examples.Tests
 			Assert.Throws<NullReferenceException>(() => new JitterEffectExample(IntPtr.Zero).OnEnable());
 			Assert.Throws<NullReferenceException>(() => new JitterEffectExample(IntPtr.Zero).jitterMagnitude);
 			Assert.Equal("no render texture", Assert.Throws<Il2CppException>(() => failing.Invoke(fadeout)).Message);
+			Assert.Throws<NullReferenceException>(() => new SpawnFromSkeletonDataExample._Start_d__3(new Il2CppSystem.Object().Pointer).MoveNext());
 			Il2CppHost.Received = call => throw new InvalidOperationException("no skeleton");
 			Assert.Equal("no skeleton", Assert.Throws<Il2CppException>(() => jitter.OnEnable()).Message);
 		}

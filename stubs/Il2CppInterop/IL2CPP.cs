@@ -86,8 +86,7 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
 		{
-			exc = Il2CppHost.Receive(method, obj, param);
-			return IntPtr.Zero;
+			return Il2CppHost.Receive(method, obj, param, out exc);
 		}
 
 		/// <summary>The method that the object's own class holds under the method's token, else the inherited one.</summary>
@@ -101,6 +100,8 @@ namespace Il2CppInterop.Runtime
 
 		public static IntPtr il2cpp_object_unbox(IntPtr obj)
 		{
+			if (obj == IntPtr.Zero)
+				throw new NullReferenceException("The IL2CPP object is null.");
 			return obj + Il2CppHost.HeaderSize;
 		}
 

@@ -1,7 +1,8 @@
 // Stand-in for the IL2CPP game behind Il2CppInterop: its classes, fields, methods, objects and strings live
 // in real native memory here. No game code exists: each call that reaches il2cpp_runtime_invoke is recorded
-// (and shown to the host part through Received) and returns no result, except a call of a delegate object's
-// Invoke, which runs the managed delegates behind it. An exception thrown there comes back as the game's exception.
+// (and shown to the host part through Received) and returns the answer that the host part gave, or none,
+// except a call of a delegate object's Invoke, which runs the managed delegates behind it. An exception thrown
+// there comes back as the game's exception.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -25,6 +26,9 @@ namespace Il2CppInterop.Runtime
 		public IntPtr Method { get; }
 
 		public IntPtr Instance { get; }
+
+		/// <summary>The call's answer, which the host part may give while the call is on; none (zero) if it gives none.</summary>
+		public IntPtr Result { get; set; }
 
 		/// <summary>The argument pointer at the index; the caller's argument array lives only while the call is on.</summary>
 		public IntPtr Argument(int index)
@@ -71,6 +75,15 @@ namespace Il2CppInterop.Runtime
 			*(T*)(field + StaticValueAt) = value;
 		}
 
+		/// <summary>Boxes a value as the game does: its class, then the value where il2cpp_object_unbox points.</summary>
+		public static IntPtr Box<T>(T value) where T : unmanaged
+		{
+			IntPtr boxed = Allocate(HeaderSize + sizeof(T));
+			*(IntPtr*)boxed = IL2CPP.GetIl2CppClass("mscorlib.dll", typeof(T).Namespace, typeof(T).Name);
+			*(T*)IL2CPP.il2cpp_object_unbox(boxed) = value;
+			return boxed;
+		}
+
 		internal static IntPtr Allocate(int size)
 		{
 			return (IntPtr)NativeMemory.AllocZeroed((nuint)size);
@@ -112,8 +125,9 @@ namespace Il2CppInterop.Runtime
 			return obj;
 		}
 
-		internal static IntPtr Receive(IntPtr method, IntPtr obj, void** args)
+		internal static IntPtr Receive(IntPtr method, IntPtr obj, void** args, out IntPtr exception)
 		{
+			exception = IntPtr.Zero;
 			var call = new Il2CppCall(method, obj, args);
 			Calls.Add(call);
 			try
@@ -130,11 +144,12 @@ namespace Il2CppInterop.Runtime
 				{
 					Received?.Invoke(call);
 				}
-				return IntPtr.Zero;
+				return call.Result;
 			}
 			catch (Exception e)
 			{
-				return NewException((e as TargetInvocationException)?.InnerException?.Message ?? e.Message);
+				exception = NewException((e as TargetInvocationException)?.InnerException?.Message ?? e.Message);
+				return IntPtr.Zero;
 			}
 		}
 
