@@ -93,7 +93,7 @@ namespace Spine.Unity.Examples.Tests
 		}
 
 		[Fact]
-		public void SpineboyPoleRunsWithThePoleAndFollowsTheRunsTrackTime()
+		public void SpineboyPoleRunsWithThePoleAndFollowsEachLoopOfTheRunFromStartToEnd()
 		{
 			var data = Data(("run", 2f), ("pole", 1f));
 			var spineboy = new GameObject("spineboy");
@@ -108,6 +108,8 @@ namespace Spine.Unity.Examples.Tests
 			Assert.Equal(("run", SpineboyPole.RunTimeScale * SpineboyPole.Speed, "pole", 0f), (run.Animation.Name, run.TimeScale, poleEntry.Animation.Name, poleEntry.MixDuration));
 			Assert.Equal(0.75f, run.TrackTime, 3);
 			Assert.Equal(-4f + 8f * run.TrackTime / 2f, spineboy.transform.localPosition.x, 3);
+			Run(1f);
+			Assert.Equal(-3f, spineboy.transform.localPosition.x, 2);
 		}
 
 		static SpineboyPoleGraphic PoleGraphic()

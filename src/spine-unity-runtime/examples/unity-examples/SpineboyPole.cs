@@ -20,7 +20,7 @@ namespace Spine.Unity.Examples
 
             while (true)
             {
-                float trackTime = runEntry.TrackTime;
+                float trackTime = runEntry.TrackTime % runEntry.Animation.Duration;
                 runEntry.TimeScale = RunTimeScale * Speed;
                 SetXPosition((endX - startX) * (trackTime / runEntry.Animation.Duration) + startX);
                 yield return 0;
