@@ -112,11 +112,16 @@ namespace Spine.Unity.Examples.Tests
 		}
 
 		[Fact]
-		public void AFadeoutNotDoneLocallyHidesAtOnceAndALongOneIsHiddenAfterFourSeconds()
+		public void AFadeoutNotDoneLocallyHidesAtOnceAShortOneWaitsForItsStartAndALongOneIsHiddenAfterFourSeconds()
 		{
 			var (_, notLocal, _) = FadeoutScene(false, 1.5f);
 			Run(1.1f);
 			Assert.False(notLocal.gameObject.activeSelf);
+
+			Engine.Reset();
+			var (_, quick, _) = FadeoutScene(true, 0.8f);
+			Run(1.2f);
+			Assert.Equal((1f, true), (quick.CurrentFadeoutAlpha, quick.gameObject.activeSelf));
 
 			Engine.Reset();
 			var (_, slow, _) = FadeoutScene(true, 20f);

@@ -271,18 +271,21 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 
 	public SkeletonGraphic skeletonGraphic;
 
+	bool fadeoutStarted;
+
 	public float CurrentFadeoutAlpha => fadeoutSeconds > 0 ? fadeoutSecondsRemaining / fadeoutSeconds : 0;
 
 	/// <summary>Starts the fade-out as if passedSeconds of it had gone by.</summary>
 	public void StartFadeout(float passedSeconds)
 	{
+		fadeoutStarted = true;
 		fadeoutSecondsRemaining = Mathf.Max(0, fadeoutSeconds - passedSeconds);
 	}
 
-	/// <summary>Moves a running fade-out on by passedSeconds; the fade-out that ends here invokes OnFadeoutComplete.</summary>
+	/// <summary>Moves a fade-out that StartFadeout started on by passedSeconds; the fade-out that ends here invokes OnFadeoutComplete.</summary>
 	public void StepBackFadeoutAlpha(float passedSeconds)
 	{
-		if (fadeoutSecondsRemaining <= 0)
+		if (!fadeoutStarted || fadeoutSecondsRemaining <= 0)
 			return;
 		fadeoutSecondsRemaining = Mathf.Max(0, fadeoutSecondsRemaining - passedSeconds);
 		if (fadeoutSecondsRemaining <= 0)
