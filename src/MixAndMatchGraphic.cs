@@ -110,7 +110,7 @@ public class MixAndMatchGraphic : MonoBehaviour
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
-		public unsafe Il2CppSystem.Object v
+		public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 		{
 			[CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(10)]
@@ -144,7 +144,7 @@ public class MixAndMatchGraphic : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
-		public unsafe Il2CppSystem.Object w
+		public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 		{
 			[CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			[CallerCount(10)]

@@ -94,7 +94,7 @@ namespace Spine.Unity.Examples
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
-			public unsafe Il2CppSystem.Object ae
+			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
 			{
 				[CallerCount(10)]
 				[CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -119,7 +119,7 @@ namespace Spine.Unity.Examples
 				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 
-			public unsafe Il2CppSystem.Object af
+			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 			{
 				[CallerCount(10)]
 				[CachedScanResults(RefRangeStart = 3009, RefRangeEnd = 3019, XrefRangeStart = 3009, XrefRangeEnd = 3019, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
