@@ -31,8 +31,8 @@ namespace Spine.Unity.Examples
 
         void SetXPosition(float x)
         {
-            var b = this.skeletonAnimation.transform;
-            b.localPosition = new UnityEngine.Vector3(x, b.localPosition.y, b.localPosition.z);
+            var t = this.skeletonAnimation.transform;
+            t.localPosition = new UnityEngine.Vector3(x, t.localPosition.y, t.localPosition.z);
         }
     }
 }
