@@ -25,10 +25,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(skeleton);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SkeletonRenderTextureFadeout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
-			if ((long)exc2 != 0L)
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_SkeletonRenderTextureFadeout_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			if (exc != IntPtr.Zero)
 			{
-				throw new Il2CppException(exc2);
+				throw new Il2CppException(exc);
 			}
 		}
 
@@ -41,10 +41,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(skeleton);
 			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SkeletonRenderTextureFadeout_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
-			if ((long)exc2 != 0L)
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_SkeletonRenderTextureFadeout_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			if (exc != IntPtr.Zero)
 			{
-				throw new Il2CppException(exc2);
+				throw new Il2CppException(exc);
 			}
 			return (ptr != IntPtr.Zero) ? new Il2CppSystem.IAsyncResult(ptr) : null;
 		}
@@ -56,10 +56,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
-			if ((long)exc2 != 0L)
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+			if (exc != IntPtr.Zero)
 			{
-				throw new Il2CppException(exc2);
+				throw new Il2CppException(exc);
 			}
 		}
 
@@ -119,13 +119,13 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skeletonRenderTexture));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skeletonRenderTexture));
 			return (intPtr2 != IntPtr.Zero) ? new SkeletonRenderTextureBase(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skeletonRenderTexture)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_skeletonRenderTexture), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -133,11 +133,11 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSeconds));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSeconds));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSeconds)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSeconds)) = value;
 		}
 	}
 
@@ -145,11 +145,11 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 	{
 		get
 		{
-			return *(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSecondsRemaining));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSecondsRemaining));
 		}
 		set
 		{
-			*(float*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSecondsRemaining)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fadeoutSecondsRemaining)) = value;
 		}
 	}
 
@@ -158,13 +158,13 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 		get
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2 = *(IntPtr*)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnFadeoutComplete));
+			IntPtr intPtr2 = *(IntPtr*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnFadeoutComplete));
 			return (intPtr2 != IntPtr.Zero) ? new FadeoutCallback(intPtr2) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnFadeoutComplete)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnFadeoutComplete), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -176,10 +176,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnFadeoutComplete_Public_add_Void_FadeoutCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
-		if ((long)exc2 != 0L)
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnFadeoutComplete_Public_add_Void_FadeoutCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		if (exc != IntPtr.Zero)
 		{
-			throw new Il2CppException(exc2);
+			throw new Il2CppException(exc);
 		}
 	}
 
@@ -191,10 +191,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnFadeoutComplete_Public_rem_Void_FadeoutCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc2);
-		if ((long)exc2 != 0L)
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnFadeoutComplete_Public_rem_Void_FadeoutCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		if (exc != IntPtr.Zero)
 		{
-			throw new Il2CppException(exc2);
+			throw new Il2CppException(exc);
 		}
 	}
 
@@ -203,10 +203,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-		if ((long)exc2 != 0L)
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		if (exc != IntPtr.Zero)
 		{
-			throw new Il2CppException(exc2);
+			throw new Il2CppException(exc);
 		}
 	}
 
@@ -215,10 +215,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 	public unsafe void OnEnable()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-		if ((long)exc2 != 0L)
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		if (exc != IntPtr.Zero)
 		{
-			throw new Il2CppException(exc2);
+			throw new Il2CppException(exc);
 		}
 	}
 
@@ -227,10 +227,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-		if ((long)exc2 != 0L)
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		if (exc != IntPtr.Zero)
 		{
-			throw new Il2CppException(exc2);
+			throw new Il2CppException(exc);
 		}
 	}
 
@@ -239,10 +239,10 @@ public class SkeletonRenderTextureFadeout : MonoBehaviour
 	public unsafe SkeletonRenderTextureFadeout()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SkeletonRenderTextureFadeout>.NativeClassPtr))
 	{
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc2);
-		if ((long)exc2 != 0L)
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		if (exc != IntPtr.Zero)
 		{
-			throw new Il2CppException(exc2);
+			throw new Il2CppException(exc);
 		}
 	}
 
