@@ -109,10 +109,10 @@ public class SpineboyBeginnerInput : MonoBehaviour
     public unsafe void OnValidate()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num;
+        nint exception;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -120,10 +120,10 @@ public class SpineboyBeginnerInput : MonoBehaviour
     public unsafe void Update()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint num;
+        nint exception;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     [CallerCount(0)]
@@ -131,10 +131,10 @@ public class SpineboyBeginnerInput : MonoBehaviour
     public unsafe SpineboyBeginnerInput()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpineboyBeginnerInput>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out num);
-        Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     static SpineboyBeginnerInput()
