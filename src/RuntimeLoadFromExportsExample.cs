@@ -78,9 +78,9 @@ namespace Spine.Unity.Examples
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				IntPtr exception;
+				IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			[CallerCount(0)]
@@ -88,9 +88,9 @@ namespace Spine.Unity.Examples
 			public unsafe bool MoveNext()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				IntPtr exception;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
@@ -101,11 +101,10 @@ namespace Spine.Unity.Examples
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr2;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					IntPtr obj = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
+					IntPtr exception;
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}
 			}
 
@@ -114,9 +113,9 @@ namespace Spine.Unity.Examples
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr2;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+				IntPtr exception;
+				IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
@@ -126,11 +125,10 @@ namespace Spine.Unity.Examples
 				get
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr2;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-					IntPtr obj = intPtr;
-					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
+					IntPtr exception;
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}
 			}
 
@@ -322,9 +320,9 @@ namespace Spine.Unity.Examples
 		public unsafe void CreateRuntimeAssetsAndGameObject()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample.NativeMethodInfoPtr_CreateRuntimeAssetsAndGameObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample.NativeMethodInfoPtr_CreateRuntimeAssetsAndGameObject_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
@@ -332,11 +330,10 @@ namespace Spine.Unity.Examples
 		public unsafe IEnumerator Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr obj = intPtr;
-			return (intPtr == IntPtr.Zero) ? null : new IEnumerator(obj);
+			IntPtr exception;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return (intPtr == IntPtr.Zero) ? null : new IEnumerator(intPtr);
 		}
 
 		[CallerCount(290)]
@@ -344,9 +341,9 @@ namespace Spine.Unity.Examples
 		public unsafe RuntimeLoadFromExportsExample()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeLoadFromExportsExample>.NativeClassPtr))
 		{
-			IntPtr intPtr2;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		static RuntimeLoadFromExportsExample()
