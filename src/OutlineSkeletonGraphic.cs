@@ -79,15 +79,15 @@ public class OutlineSkeletonGraphic : MonoBehaviour
     {
         get
         {
-            nint valueIntPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = *(nint*)(valueIntPtr + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_skeletonGraphic));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_skeletonGraphic));
             return (intPtr == 0) ? null : new SkeletonGraphic(intPtr);
         }
         set
         {
-            nint valueIntPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint valueObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(valueIntPtr, valueIntPtr + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_skeletonGraphic), valueObjectPtr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_skeletonGraphic), valueObjectPtr);
         }
     }
 
@@ -95,15 +95,15 @@ public class OutlineSkeletonGraphic : MonoBehaviour
     {
         get
         {
-            nint valueIntPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = *(nint*)(valueIntPtr + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithoutOutline));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithoutOutline));
             return (intPtr == 0) ? null : new Material(intPtr);
         }
         set
         {
-            nint valueIntPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint valueObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(valueIntPtr, valueIntPtr + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithoutOutline), valueObjectPtr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithoutOutline), valueObjectPtr);
         }
     }
 
@@ -111,15 +111,15 @@ public class OutlineSkeletonGraphic : MonoBehaviour
     {
         get
         {
-            nint valueIntPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr = *(nint*)(valueIntPtr + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithOutline));
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint intPtr = *(nint*)(instance + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithOutline));
             return (intPtr == 0) ? null : new Material(intPtr);
         }
         set
         {
-            nint valueIntPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint valueObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(valueIntPtr, valueIntPtr + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithOutline), valueObjectPtr);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(OutlineSkeletonGraphic.NativeFieldInfoPtr_materialWithOutline), valueObjectPtr);
         }
     }
 }
