@@ -70,7 +70,6 @@ namespace Spine.Unity.Examples {
 
 		IEnumerator JumpRoutine () {
 			state = SpineBeginnerBodyState.Jump;
-			var pos = transform.position;
 			for(float t = 0; t <= Mathf.PI; t += Mathf.PI / (0.5f / Time.deltaTime))
 				yield return null;
 			state = SpineBeginnerBodyState.Idle;
