@@ -22,7 +22,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
         nint intPtr = IL2CPP.il2cpp_runtime_invoke(SpawnSkeletonGraphicExample.NativeMethodInfoPtr_Start_Private_IEnumerator_0, obj, null, out var ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         Il2CppSystem.Collections.IEnumerator result;
-        if (!(intPtr == IntPtr.Zero))
+        if (intPtr != IntPtr.Zero)
         {
             result = new Il2CppSystem.Collections.IEnumerator(intPtr);
             return result;
@@ -63,7 +63,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
             nint obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpawnSkeletonGraphicExample.NativeFieldInfoPtr_skeletonDataAsset));
             nint intPtr = *(nint*)obj;
             SkeletonDataAsset result;
-            if (!(intPtr == IntPtr.Zero))
+            if (intPtr != IntPtr.Zero)
             {
                 result = new SkeletonDataAsset(intPtr);
                 return result;
@@ -110,7 +110,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
             nint obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpawnSkeletonGraphicExample.NativeFieldInfoPtr_skeletonGraphicMaterial));
             nint intPtr = *(nint*)obj;
             UnityEngine.Material result;
-            if (!(intPtr == IntPtr.Zero))
+            if (intPtr != IntPtr.Zero)
             {
                 result = new UnityEngine.Material(intPtr);
                 return result;
@@ -166,7 +166,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
                 nint intPtr = IL2CPP.il2cpp_runtime_invoke(SpawnSkeletonGraphicExample._Start_d__4.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, obj, null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 Il2CppSystem.Object result;
-                if (!(intPtr == IntPtr.Zero))
+                if (intPtr != IntPtr.Zero)
                 {
                     result = new Il2CppSystem.Object(intPtr);
                     return result;
@@ -194,7 +194,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
                 nint intPtr = IL2CPP.il2cpp_runtime_invoke(SpawnSkeletonGraphicExample._Start_d__4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, obj, null, out var ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
                 Il2CppSystem.Object result;
-                if (!(intPtr == IntPtr.Zero))
+                if (intPtr != IntPtr.Zero)
                 {
                     result = new Il2CppSystem.Object(intPtr);
                     return result;
@@ -243,7 +243,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
                 nint obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpawnSkeletonGraphicExample._Start_d__4.NativeFieldInfoPtr___2__current));
                 nint intPtr = *(nint*)obj;
                 Il2CppSystem.Object result;
-                if (!(intPtr == IntPtr.Zero))
+                if (intPtr != IntPtr.Zero)
                 {
                     result = new Il2CppSystem.Object(intPtr);
                     return result;
@@ -264,7 +264,7 @@ public class SpawnSkeletonGraphicExample : UnityEngine.MonoBehaviour
                 nint obj = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(SpawnSkeletonGraphicExample._Start_d__4.NativeFieldInfoPtr___4__this));
                 nint intPtr = *(nint*)obj;
                 SpawnSkeletonGraphicExample result;
-                if (!(intPtr == IntPtr.Zero))
+                if (intPtr != IntPtr.Zero)
                 {
                     result = new SpawnSkeletonGraphicExample(intPtr);
                     return result;
