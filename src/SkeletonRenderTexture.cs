@@ -1,9 +1,7 @@
-#nullable disable
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Spine.Unity.Examples;
 using UnityEngine;
 
 namespace Spine.Unity.Examples;

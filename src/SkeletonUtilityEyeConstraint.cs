@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Spine.Unity.Examples;
 using UnityEngine;
 
 namespace Spine.Unity.Examples
