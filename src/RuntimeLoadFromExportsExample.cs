@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
 using Spine;
@@ -37,11 +36,11 @@ namespace Spine.Unity.Examples
 			{
 				get
 				{
-					return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___1__state));
+					return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___1__state));
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___1__state)) = value;
+					*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___1__state)) = value;
 				}
 			}
 
@@ -49,13 +48,13 @@ namespace Spine.Unity.Examples
 			{
 				get
 				{
-					IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___2__current));
+					IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___2__current));
 					return (obj == IntPtr.Zero) ? null : new Il2CppSystem.Object(obj);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -63,13 +62,13 @@ namespace Spine.Unity.Examples
 			{
 				get
 				{
-					IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___4__this));
+					IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___4__this));
 					return (obj == IntPtr.Zero) ? null : new RuntimeLoadFromExportsExample(obj);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample._Start_d__11.NativeFieldInfoPtr___4__this), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -91,7 +90,7 @@ namespace Spine.Unity.Examples
 				IntPtr exception;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeLoadFromExportsExample._Start_d__11.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
 			public unsafe Il2CppSystem.Object System_Collections_Generic_IEnumerator_System_Object__Current
@@ -183,13 +182,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skeletonJson));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skeletonJson));
 				return (obj == IntPtr.Zero) ? null : new TextAsset(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skeletonJson), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skeletonJson), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -197,13 +196,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_atlasText));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_atlasText));
 				return (obj == IntPtr.Zero) ? null : new TextAsset(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_atlasText), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_atlasText), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -211,13 +210,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_textures));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_textures));
 				return (obj == IntPtr.Zero) ? null : new Il2CppReferenceArray<Texture2D>(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_textures), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_textures), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -225,13 +224,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_materialPropertySource));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_materialPropertySource));
 				return (obj == IntPtr.Zero) ? null : new Material(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_materialPropertySource), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_materialPropertySource), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -239,11 +238,11 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				return *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_delay));
+				return *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_delay));
 			}
 			set
 			{
-				*(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_delay)) = value;
+				*(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_delay)) = value;
 			}
 		}
 
@@ -251,12 +250,12 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skinName)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skinName)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skinName), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_skinName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -264,12 +263,12 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_animationName)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_animationName)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_animationName), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_animationName), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -277,13 +276,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeAtlasAsset));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeAtlasAsset));
 				return (obj == IntPtr.Zero) ? null : new SpineAtlasAsset(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeAtlasAsset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeAtlasAsset), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -291,13 +290,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonDataAsset));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonDataAsset));
 				return (obj == IntPtr.Zero) ? null : new SkeletonDataAsset(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonDataAsset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonDataAsset), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -305,13 +304,13 @@ namespace Spine.Unity.Examples
 		{
 			get
 			{
-				IntPtr obj = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonAnimation));
+				IntPtr obj = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonAnimation));
 				return (obj == IntPtr.Zero) ? null : new SkeletonAnimation(obj);
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonAnimation), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(RuntimeLoadFromExportsExample.NativeFieldInfoPtr_runtimeSkeletonAnimation), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
